@@ -2,7 +2,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using Microsoft.Practices.Composite.Modularity;
 using Microsoft.Practices.Composite.Regions;
 using Pelvora.PIT.RegionsManager;
 using Pelvora.PIT.RegionsManager.Constants;
@@ -18,7 +17,7 @@ namespace Shell
             var container = new UnityContainer();
             var regionManager = new RegionManager(type => container.Resolve(type));
             container.RegisterInstance<IRegionManager>(regionManager);
-            ((IModule)container.Resolve<RegionsManagerModule>()).Initialize();
+            container.Resolve<RegionsManagerModule>().Initialize();
             new Application().Run(new Window { Content = new ItemsControl { ItemsSource = regionManager.GetViews(RegionNames.MAIN_REGION) } });
         }
     }
